@@ -4,7 +4,6 @@ using Com.Vungle.Warren;
 using Com.Vungle.Warren.UI.View;
 using Android.Content;
 using Java.Lang;
-using Com.Vungle.Warren.Persistence;
 using Java.Interop;
 
 namespace Com.Google.Ads.Mediation.Vungle {

@@ -1,0 +1,58 @@
+// Stand-ins for the ad SDK's types that the binding and its Java side use: plain C# objects that
+// are their own Java objects on the in-process heap; no ad is fetched or shown.
+using Android.Runtime;
+
+namespace Com.Vungle.Warren
+{
+	public static class Vungle
+	{
+		public sealed class Consent : global::Java.Lang.Object
+		{
+			public static Consent OptedIn { get; } = new Consent ("OPTED_IN");
+			public static Consent OptedOut { get; } = new Consent ("OPTED_OUT");
+
+			readonly string name;
+
+			Consent (string name)
+			{
+				this.name = name;
+			}
+
+			public override string ToString ()
+			{
+				return name;
+			}
+		}
+	}
+
+	public class AdConfig : global::Java.Lang.Object
+	{
+	}
+
+	public class VungleSettings : global::Java.Lang.Object
+	{
+	}
+
+	public class VungleBanner : global::Java.Lang.Object
+	{
+	}
+
+	public class NativeAd : global::Java.Lang.Object
+	{
+	}
+
+	public class NativeAdLayout : global::Java.Lang.Object
+	{
+	}
+
+	public interface INativeAdListener : IJavaObject
+	{
+	}
+}
+
+namespace Com.Vungle.Warren.UI.View
+{
+	public class MediaView : global::Java.Lang.Object
+	{
+	}
+}
