@@ -1,10 +1,57 @@
 // Stand-ins for the Android and Google Mobile Ads types that the binding and its Java side use:
 // plain C# objects that are their own Java objects on the in-process heap.
+using System.Collections.Generic;
 
 namespace Android.OS
 {
 	public class Bundle : global::Java.Lang.Object
 	{
+		readonly Dictionary<string, object?> values = new ();
+
+		public bool ContainsKey (string key)
+		{
+			return values.ContainsKey (key);
+		}
+
+		public void PutString (string key, string? value)
+		{
+			values [key] = value;
+		}
+
+		public void PutStringArray (string key, string[]? value)
+		{
+			values [key] = value;
+		}
+
+		public void PutBoolean (string key, bool value)
+		{
+			values [key] = value;
+		}
+
+		public void PutInt (string key, int value)
+		{
+			values [key] = value;
+		}
+
+		public string? GetString (string key)
+		{
+			return values.GetValueOrDefault (key) as string;
+		}
+
+		public string[]? GetStringArray (string key)
+		{
+			return values.GetValueOrDefault (key) as string[];
+		}
+
+		public bool GetBoolean (string key)
+		{
+			return values.GetValueOrDefault (key) is true;
+		}
+
+		public int GetInt (string key)
+		{
+			return values.GetValueOrDefault (key) is int value ? value : 0;
+		}
 	}
 }
 
@@ -26,5 +73,11 @@ namespace Android.Gms.Ads.NativeAd
 {
 	public class NativeAdOptions : global::Java.Lang.Object
 	{
+		public NativeAdOptions (int adChoicesPlacement)
+		{
+			AdChoicesPlacement = adChoicesPlacement;
+		}
+
+		public int AdChoicesPlacement { get; }
 	}
 }

@@ -27,6 +27,10 @@ namespace Com.Vungle.Warren
 
 	public class AdConfig : global::Java.Lang.Object
 	{
+		public bool Muted { get; set; }
+		public int AdOrientation { get; set; }
+		public int Ordinal { get; set; }
+		public int AdOptionsPosition { get; set; }
 	}
 
 	public class VungleSettings : global::Java.Lang.Object
