@@ -1,7 +1,11 @@
 // Stand-in for the Java side of com/vungle/mediation/VungleManager: the one manager that finds the
-// placement of an ad request.
+// placement of an ad request, keeps the active banner of each placement and matches banner sizes.
+using System.Collections.Generic;
+using Android.Content;
+using Android.Gms.Ads;
 using Android.OS;
 using Android.Runtime;
+using Com.Vungle.Warren;
 
 namespace JavaSide
 {
@@ -11,6 +15,13 @@ namespace JavaSide
 		public const string PLACEMENT_ID = "placementID";
 
 		static readonly VungleManager instance = new ();
+
+		/// <summary>
+		/// The ad SDK's banner sizes, the largest first.
+		/// </summary>
+		static readonly (int Width, int Height) [] bannerSizes = { (300, 250), (728, 90), (320, 50), (300, 50) };
+
+		readonly Dictionary<string, VungleBannerAd> activeBannerAds = new ();
 
 		public static VungleManager getInstance ()
 		{
@@ -23,6 +34,52 @@ namespace JavaSide
 		public string? findPlacement (Bundle? networkExtras, Bundle? serverParameters)
 		{
 			return networkExtras?.GetString (VungleExtrasBuilder.EXTRA_PLAYING_PLACEMENT) ?? serverParameters?.GetString (PLACEMENT_ID);
+		}
+	
+		/// <summary>
+		/// True when the placement has no active banner, or the active banner's adapter carries the
+		/// request id; an active banner with no adapter is dropped.
+		/// </summary>
+		public bool canRequestBannerAd (string placementId, string? requestUniqueId)
+		{
+			if (!activeBannerAds.TryGetValue (placementId, out var activeBannerAd))
+				return true;
+			var adapter = activeBannerAd.getAdapter ();
+			if (adapter == null) {
+				activeBannerAds.Remove (placementId);
+				return true;
+			}
+			return adapter.getUniqueRequestId () == requestUniqueId;
+		}
+
+		public VungleBannerAd? getVungleBannerAd (string placementId)
+		{
+			return activeBannerAds.GetValueOrDefault (placementId);
+		}
+
+		public void registerBannerAd (string placementId, VungleBannerAd instance)
+		{
+			activeBannerAds [placementId] = instance;
+		}
+
+		public void removeActiveBannerAd (string placementId, VungleBannerAd? activeBannerAd)
+		{
+			if (getVungleBannerAd (placementId) == activeBannerAd)
+				activeBannerAds.Remove (placementId);
+		}
+
+		/// <summary>
+		/// Sets the largest banner size that fits within the requested size as the config's ad size.
+		/// </summary>
+		public bool hasBannerSizeAd (Context? context, AdSize adSize, AdConfig adConfig)
+		{
+			foreach (var (width, height) in bannerSizes) {
+				if (width <= adSize.Width && height <= adSize.Height) {
+					adConfig.AdSize = new AdSize (width, height);
+					return true;
+				}
+			}
+			return false;
 		}
 	}
 }

@@ -62,10 +62,47 @@ namespace Android.Content
 	}
 }
 
+namespace Android.Views
+{
+	public class View : global::Java.Lang.Object
+	{
+		public ViewGroup? Parent { get; internal set; }
+	}
+
+	public class ViewGroup : View
+	{
+		readonly List<View> children = new ();
+
+		public int ChildCount {
+			get { return children.Count; }
+		}
+
+		public void AddView (View child)
+		{
+			children.Add (child);
+			child.Parent = this;
+		}
+
+		public void RemoveView (View child)
+		{
+			children.Remove (child);
+			child.Parent = null;
+		}
+	}
+}
+
 namespace Android.Gms.Ads
 {
 	public class AdSize : global::Java.Lang.Object
 	{
+		public AdSize (int width, int height)
+		{
+			Width = width;
+			Height = height;
+		}
+
+		public int Width { get; }
+		public int Height { get; }
 	}
 }
 

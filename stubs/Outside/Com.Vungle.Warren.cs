@@ -31,14 +31,21 @@ namespace Com.Vungle.Warren
 		public int AdOrientation { get; set; }
 		public int Ordinal { get; set; }
 		public int AdOptionsPosition { get; set; }
+		public global::Android.Gms.Ads.AdSize? AdSize { get; set; }
 	}
 
 	public class VungleSettings : global::Java.Lang.Object
 	{
 	}
 
-	public class VungleBanner : global::Java.Lang.Object
+	public class VungleBanner : global::Android.Views.View
 	{
+		public bool IsDestroyed { get; private set; }
+
+		public void Destroy ()
+		{
+			IsDestroyed = true;
+		}
 	}
 
 	public class NativeAd : global::Java.Lang.Object
