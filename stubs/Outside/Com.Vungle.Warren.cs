@@ -36,6 +36,16 @@ namespace Com.Vungle.Warren
 
 	public class VungleSettings : global::Java.Lang.Object
 	{
+		public VungleSettings (long minSpaceForInit, long minSpaceForAdLoad, bool androidIdOptOut)
+		{
+			MinSpaceForInit = minSpaceForInit;
+			MinSpaceForAdLoad = minSpaceForAdLoad;
+			AndroidIdOptOut = androidIdOptOut;
+		}
+
+		public long MinSpaceForInit { get; }
+		public long MinSpaceForAdLoad { get; }
+		public bool AndroidIdOptOut { get; }
 	}
 
 	public class VungleBanner : global::Android.Views.View
