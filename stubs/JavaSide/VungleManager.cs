@@ -1,5 +1,5 @@
 // Stand-in for the Java side of com/vungle/mediation/VungleManager: the one manager that finds the
-// placement of an ad request, keeps the active banner of each placement and matches banner sizes.
+// placement of an ad request, keeps the active banner and native ad of each placement and matches banner sizes.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Gms.Ads;
@@ -22,6 +22,7 @@ namespace JavaSide
 		static readonly (int Width, int Height) [] bannerSizes = { (300, 250), (728, 90), (320, 50), (300, 50) };
 
 		readonly Dictionary<string, VungleBannerAd> activeBannerAds = new ();
+		readonly Dictionary<string, VungleNativeAd> activeNativeAds = new ();
 
 		public static VungleManager getInstance ()
 		{
@@ -66,6 +67,24 @@ namespace JavaSide
 		{
 			if (getVungleBannerAd (placementId) == activeBannerAd)
 				activeBannerAds.Remove (placementId);
+		}
+
+		/// <summary>
+		/// Destroys the native ad active before for the placement, if another, and makes this one active.
+		/// </summary>
+		public void registerNativeAd (string placementId, VungleNativeAd instance)
+		{
+			if (activeNativeAds.TryGetValue (placementId, out var previous) && previous != instance)
+				previous.destroyAd ();
+			activeNativeAds [placementId] = instance;
+		}
+
+		public void removeActiveNativeAd (string placementId, VungleNativeAd? activeNativeAd)
+		{
+			if (activeNativeAds.TryGetValue (placementId, out var active) && active == activeNativeAd) {
+				active.destroyAd ();
+				activeNativeAds.Remove (placementId);
+			}
 		}
 
 		/// <summary>

@@ -88,6 +88,12 @@ namespace Android.Views
 			children.Remove (child);
 			child.Parent = null;
 		}
+
+		public void RemoveAllViews ()
+		{
+			foreach (var child in children.ToArray ())
+				RemoveView (child);
+		}
 	}
 }
 
