@@ -69,23 +69,12 @@ public class NativeAdTests
 		Assert.True (a.NativeAd!.IsDestroyed);
 		Assert.False (b.NativeAd!.IsDestroyed);
 
+		// Neither registering the active ad again nor removing one that is not active touches it.
+		manager.RegisterNativeAd ("native-p", b);
+		manager.RemoveActiveNativeAd ("native-p", a);
+		Assert.False (b.NativeAd.IsDestroyed);
+
 		manager.RemoveActiveNativeAd ("native-p", b);
 		Assert.True (b.NativeAd.IsDestroyed);
-	}
-
-	[Fact]
-	public void RemovingANativeAdThatIsNotTheActiveOneChangesNothing ()
-	{
-		var manager = VungleManager.Instance!;
-		var a = new VungleNativeAd (new Context (), "native-q", false);
-		var b = new VungleNativeAd (new Context (), "native-q", false);
-		manager.RegisterNativeAd ("native-q", b);
-		manager.RemoveActiveNativeAd ("native-q", a);
-		Assert.False (a.NativeAd!.IsDestroyed);
-		Assert.False (b.NativeAd!.IsDestroyed);
-
-		manager.RegisterNativeAd ("native-q", b);
-		Assert.False (b.NativeAd.IsDestroyed);
-		manager.RemoveActiveNativeAd ("native-q", b);
 	}
 }

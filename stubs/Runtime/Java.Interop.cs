@@ -21,7 +21,8 @@ namespace Java.Interop
 	}
 
 	/// <summary>
-	/// One JNI argument; the member's signature tells which JNI type it holds.
+	/// One JNI argument; the member's signature tells which JNI type it holds. Like JValue it is one
+	/// long, so the heap reads an array of either as longs.
 	/// </summary>
 	public struct JniArgumentValue
 	{
