@@ -1,5 +1,6 @@
 // Stand-in for the Java side of com/vungle/mediation/VungleManager: the one manager that finds the
-// placement of an ad request, keeps the active banner and native ad of each placement and matches banner sizes.
+// placement of an ad request, keeps the active banner and native ad of each placement and matches
+// banner sizes.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Gms.Ads;
@@ -36,7 +37,7 @@ namespace JavaSide
 		{
 			return networkExtras?.GetString (VungleExtrasBuilder.EXTRA_PLAYING_PLACEMENT) ?? serverParameters?.GetString (PLACEMENT_ID);
 		}
-	
+
 		/// <summary>
 		/// True when the placement has no active banner, or the active banner's adapter carries the
 		/// request id; an active banner with no adapter is dropped.

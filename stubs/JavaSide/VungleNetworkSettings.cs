@@ -44,9 +44,8 @@ namespace JavaSide
 
 		static void SettingsChanged ()
 		{
-			var settings = getVungleSettings ();
 			if (settingsChangedListener != null)
-				JavaHeap.Call (settingsChangedListener, "onVungleSettingsChanged", "(Lcom/vungle/warren/VungleSettings;)V", settings);
+				JavaHeap.Call (settingsChangedListener, "onVungleSettingsChanged", "(Lcom/vungle/warren/VungleSettings;)V", getVungleSettings ());
 		}
 	}
 }
