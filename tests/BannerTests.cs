@@ -31,6 +31,12 @@ public class BannerTests
 		manager.RemoveActiveBannerAd ("banner-p", ad);
 		Assert.Null (manager.GetVungleBannerAd ("banner-p"));
 		Assert.True (manager.CanRequestBannerAd ("banner-p", "req-2"));
+
+		// A request with no placement found has a null placement, which the manager keys as any other.
+		manager.RegisterBannerAd (null, ad);
+		Assert.False (manager.CanRequestBannerAd (null, "req-2"));
+		manager.RemoveActiveBannerAd (null, ad);
+		Assert.Null (manager.GetVungleBannerAd (null));
 	}
 
 	[Fact]

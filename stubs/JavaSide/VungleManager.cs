@@ -22,8 +22,13 @@ namespace JavaSide
 		/// </summary>
 		static readonly (int Width, int Height) [] bannerSizes = { (300, 250), (728, 90), (320, 50), (300, 50) };
 
-		readonly Dictionary<string, VungleBannerAd> activeBannerAds = new ();
-		readonly Dictionary<string, VungleNativeAd> activeNativeAds = new ();
+		/// <summary>
+		/// The key of a null placement: like a Java map, the manager takes one, and a Dictionary can't.
+		/// </summary>
+		static readonly object nullPlacement = new ();
+
+		readonly Dictionary<object, VungleBannerAd> activeBannerAds = new ();
+		readonly Dictionary<object, VungleNativeAd> activeNativeAds = new ();
 
 		public static VungleManager getInstance ()
 		{
@@ -42,50 +47,55 @@ namespace JavaSide
 		/// True when the placement has no active banner, or the active banner's adapter carries the
 		/// request id; an active banner with no adapter is dropped.
 		/// </summary>
-		public bool canRequestBannerAd (string placementId, string? requestUniqueId)
+		public bool canRequestBannerAd (string? placementId, string? requestUniqueId)
 		{
-			if (!activeBannerAds.TryGetValue (placementId, out var activeBannerAd))
+			if (!activeBannerAds.TryGetValue (Key (placementId), out var activeBannerAd))
 				return true;
 			var adapter = activeBannerAd.getAdapter ();
 			if (adapter == null) {
-				activeBannerAds.Remove (placementId);
+				activeBannerAds.Remove (Key (placementId));
 				return true;
 			}
 			return adapter.getUniqueRequestId () == requestUniqueId;
 		}
 
-		public VungleBannerAd? getVungleBannerAd (string placementId)
+		public VungleBannerAd? getVungleBannerAd (string? placementId)
 		{
-			return activeBannerAds.GetValueOrDefault (placementId);
+			return activeBannerAds.GetValueOrDefault (Key (placementId));
 		}
 
-		public void registerBannerAd (string placementId, VungleBannerAd instance)
+		public void registerBannerAd (string? placementId, VungleBannerAd instance)
 		{
-			activeBannerAds [placementId] = instance;
+			activeBannerAds [Key (placementId)] = instance;
 		}
 
-		public void removeActiveBannerAd (string placementId, VungleBannerAd? activeBannerAd)
+		public void removeActiveBannerAd (string? placementId, VungleBannerAd? activeBannerAd)
 		{
 			if (getVungleBannerAd (placementId) == activeBannerAd)
-				activeBannerAds.Remove (placementId);
+				activeBannerAds.Remove (Key (placementId));
 		}
 
 		/// <summary>
 		/// Destroys the native ad active before for the placement, if another, and makes this one active.
 		/// </summary>
-		public void registerNativeAd (string placementId, VungleNativeAd instance)
+		public void registerNativeAd (string? placementId, VungleNativeAd instance)
 		{
-			if (activeNativeAds.TryGetValue (placementId, out var previous) && previous != instance)
+			if (activeNativeAds.TryGetValue (Key (placementId), out var previous) && previous != instance)
 				previous.destroyAd ();
-			activeNativeAds [placementId] = instance;
+			activeNativeAds [Key (placementId)] = instance;
 		}
 
-		public void removeActiveNativeAd (string placementId, VungleNativeAd? activeNativeAd)
+		public void removeActiveNativeAd (string? placementId, VungleNativeAd? activeNativeAd)
 		{
-			if (activeNativeAds.TryGetValue (placementId, out var active) && active == activeNativeAd) {
+			if (activeNativeAds.TryGetValue (Key (placementId), out var active) && active == activeNativeAd) {
 				active.destroyAd ();
-				activeNativeAds.Remove (placementId);
+				activeNativeAds.Remove (Key (placementId));
 			}
+		}
+
+		static object Key (string? placementId)
+		{
+			return (object?) placementId ?? nullPlacement;
 		}
 
 		/// <summary>
