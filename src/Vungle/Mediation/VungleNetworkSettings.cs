@@ -62,10 +62,10 @@ namespace Com.Vungle.Mediation
 
             // Passing GetType lets a managed subclass create its own Java counterpart instead of
             // the base class.
-            var __id = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
             // The handle must be set before FinishCreateInstance, which runs the Java constructor
             // on this instance. TransferLocalRef hands the local reference to this wrapper.
-            SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

@@ -135,10 +135,10 @@ namespace Com.Google.Ads.Mediation.Vungle
                 // A null adapter is passed as a Java null even though the parameter is not marked
                 // nullable.
                 __args[1] = new JniArgumentValue(adapter == null ? IntPtr.Zero : ((global::Java.Lang.Object)adapter).Handle);
-                var __id = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;Lcom/vungle/mediation/VungleBannerAdapter;)V", this.GetType(), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;Lcom/vungle/mediation/VungleBannerAdapter;)V", this.GetType(), __args);
                 // The handle must be set before FinishCreateInstance runs the Java constructor on
                 // this instance.
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;Lcom/vungle/mediation/VungleBannerAdapter;)V", this, __args);
             }
             finally
