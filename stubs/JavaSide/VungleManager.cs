@@ -95,7 +95,7 @@ namespace JavaSide
 
 		static object Key (string? placementId)
 		{
-			return (object?) placementId ?? nullPlacement;
+			return placementId ?? nullPlacement;
 		}
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace Com.Vungle.Mediation
 		/// that field's value to act as the same key.
 		/// </summary>
 		[global::Android.Runtime.Register ("EXTRA_USER_ID")]
-		public const string ExtraUserId = (string) "userId";
+		public const string ExtraUserId = "userId";
 
 		internal static IntPtr class_ref {
 			get {

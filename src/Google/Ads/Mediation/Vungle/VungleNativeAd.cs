@@ -131,9 +131,9 @@ namespace Com.Google.Ads.Mediation.Vungle {
 				const string __id = "getMediaView.()Lcom/vungle/warren/ui/view/MediaView;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					// The wrapper takes ownership of the returned local reference. A Java null, or
-					// an object that is not a MediaView, yields null.
-					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.UI.View.MediaView> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Vungle.Warren.UI.View.MediaView;
+					// The wrapper takes ownership of the returned local reference. A Java null
+					// yields null.
+					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.UI.View.MediaView> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -158,8 +158,8 @@ namespace Com.Google.Ads.Mediation.Vungle {
 				const string __id = "getNativeAd.()Lcom/vungle/warren/NativeAd;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					// A Java null, or an object that is not a NativeAd, yields null.
-					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.NativeAd> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Vungle.Warren.NativeAd;
+					// A Java null yields null.
+					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.NativeAd> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -184,8 +184,8 @@ namespace Com.Google.Ads.Mediation.Vungle {
 				const string __id = "getNativeAdLayout.()Lcom/vungle/warren/NativeAdLayout;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					// A Java null, or an object that is not a NativeAdLayout, yields null.
-					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.NativeAdLayout> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Vungle.Warren.NativeAdLayout;
+					// A Java null yields null.
+					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.NativeAdLayout> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
