@@ -77,8 +77,7 @@ namespace Com.Vungle.Mediation {
 			global::Com.Vungle.Mediation.VungleManager __this = global::Java.Lang.Object.GetObject<global::Com.Vungle.Mediation.VungleManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? placementId = Android.Runtime.JNIEnv.GetString (native_placementId, JniHandleOwnership.DoNotTransfer);
 			string? requestUniqueId = Android.Runtime.JNIEnv.GetString (native_requestUniqueId, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CanRequestBannerAd (placementId, requestUniqueId);
-			return __ret;
+			return __this.CanRequestBannerAd (placementId, requestUniqueId);
 		}
 #pragma warning restore 0169
 
@@ -123,8 +122,7 @@ namespace Com.Vungle.Mediation {
 			global::Android.OS.Bundle? serverParameters = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_serverParameters, JniHandleOwnership.DoNotTransfer);
 			// The new Java string is returned as a local reference, which Java releases after this
 			// callback returns. A null managed result becomes a null Java string.
-			IntPtr __ret = JNIEnv.NewString (__this.FindPlacement (networkExtras, serverParameters));
-			return __ret;
+			return JNIEnv.NewString (__this.FindPlacement (networkExtras, serverParameters));
 		}
 #pragma warning restore 0169
 
@@ -166,8 +164,7 @@ namespace Com.Vungle.Mediation {
 			string? placementId = Android.Runtime.JNIEnv.GetString (native_placementId, JniHandleOwnership.DoNotTransfer);
 			// A fresh local reference is returned so Java frees it when the native method returns.
 			// The managed peer keeps its own reference.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetVungleBannerAd (placementId));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetVungleBannerAd (placementId));
 		}
 #pragma warning restore 0169
 
@@ -208,8 +205,7 @@ namespace Com.Vungle.Mediation {
 			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Ads.AdSize? adSize = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdSize> (native_adSize, JniHandleOwnership.DoNotTransfer);
 			global::Com.Vungle.Warren.AdConfig? adConfig = global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.AdConfig> (native_adConfig, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.HasBannerSizeAd (context, adSize, adConfig);
-			return __ret;
+			return __this.HasBannerSizeAd (context, adSize, adConfig);
 		}
 #pragma warning restore 0169
 
